@@ -4,6 +4,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class Floatate : MonoBehaviour
 {
+    public float bobSpeed, bobHeight, PrimaryRot, SecondaryRot, TertiaryRot, bobOffset;
+    private float bottom;
+
     public Floatate() {
     bobSpeed = 1.0f;
     bobHeight = 0.5f;
