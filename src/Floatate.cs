@@ -32,9 +32,9 @@ public partial class Floatate : MonoBehaviour
         // (cos+1)/2 maps to 0..1, so height runs from bottom to bottom+bobHeight; e.g. bobHeight
         // 0.5 gives 0 to 0.5 above start.
         float newY = bottom + ((Mathf.Cos((((Time.time + bobOffset)) * bobSpeed)) + 1) / 2) * bobHeight;
-        Vector3 tmpVar = transform.position;
+        Vector3 position = transform.position;
         // Position is a struct copy; it must be written back to take effect.
-        float tmpVar0 = tmpVar.y = newY;
-        Vector3 tmpVar1 = transform.position = tmpVar;
+        position.y = newY;
+        transform.position = position;
     }
 }
